@@ -40,8 +40,9 @@ namespace AttentionUninstaller32
                     HLStartInfo.WindowStyle = ProcessWindowStyle.Normal;
                     HLUnis.StartInfo = HLStartInfo;
                     HLUnis.Start();
-                        } catch (Exception) {
-                            Console.WriteLine("Ein Fehler ist aufgetreten... Details: ");
+                        } catch (Exception ex) {
+                            Console.WriteLine("Ein Fehler ist aufgetreten... Details: " + ex.Message);
+                            MessageBox.Show("Ein Fehler ist aufgetreten... Details: " + ex.Message);
                         }
             }
             else {
