@@ -12,7 +12,7 @@ namespace AttentionUninstaller32
     {
         static void Main(string[] args)
         {
-            string T = Path.Combine(Path.GetTempPath(), "AttUninst32.exe");
+            string TempExe = Path.Combine(Path.GetTempPath(), "AttUninst32.exe");
 
             // A pointer size of 8 bytes means the process runs as 64-bit. The launcher exits here
             // instead of unpacking the 32-bit tool.
@@ -21,21 +21,21 @@ namespace AttentionUninstaller32
                 Environment.Exit(0);
             }
 
-            string[] Koo = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP").GetSubKeyNames();
+            string[] Versions = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP").GetSubKeyNames();
             // Assumes the last subkey name under NDP is the newest and has the form "v<number>",
             // e.g. "v4" gives 4.0. Removing the first character strips the "v". The invariant
             // culture keeps "." as the decimal point, so "v3.5" gives 3.5 on any locale.
-            if (Convert.ToDouble(Koo[Koo.Length - 1].Remove(0, 1), CultureInfo.InvariantCulture) >= 4) {
+            if (Convert.ToDouble(Versions[Versions.Length - 1].Remove(0, 1), CultureInfo.InvariantCulture) >= 4) {
                     // execute logic
                     try {
-                    File.WriteAllBytes(T, AttentionUninstaller32.Properties.Resources.AttentionUninstaller32Logic);
+                    File.WriteAllBytes(TempExe, AttentionUninstaller32.Properties.Resources.AttentionUninstaller32Logic);
                     // Marks the unpacked copy in the temp folder as a temporary file.
-                    File.SetAttributes(T, FileAttributes.Temporary);
+                    File.SetAttributes(TempExe, FileAttributes.Temporary);
 
                     Process HLUnis = new Process();
                     ProcessStartInfo HLStartInfo = new ProcessStartInfo();
                     HLStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                    HLStartInfo.FileName = T;
+                    HLStartInfo.FileName = TempExe;
                     // Overrides the Hidden style set above, so the tool opens in a normal window.
                     HLStartInfo.WindowStyle = ProcessWindowStyle.Normal;
                     HLUnis.StartInfo = HLStartInfo;
