@@ -41,8 +41,9 @@ namespace AttentionUninstaller32
                     HLUnis.StartInfo = HLStartInfo;
                     HLUnis.Start();
                         } catch (Exception ex) {
-                            Console.WriteLine("Ein Fehler ist aufgetreten... Details: " + ex.Message);
-                            MessageBox.Show("Ein Fehler ist aufgetreten... Details: " + ex.Message);
+                            string Error = "Ein Fehler ist aufgetreten... Details: " + ex.Message;
+                            Console.WriteLine(Error);
+                            MessageBox.Show(Error);
                         }
             }
             else {
